@@ -32,8 +32,9 @@ namespace melviria
                 fset.Controls["buttonX3"].Enabled = false;
                 fset.Controls["buttonX4"].Enabled = false;
                 fset.Controls["buttonX1"].Enabled = false;
-                // Fields are not reread after the dialog closes; they keep their previous values.
                 fset.ShowDialog();
+                if (query.Count() > 0)
+                    get();
             }
         }
     }
