@@ -129,7 +129,6 @@ namespace SqlServerStandIn
         // which SQLite numbers itself.
         internal static string Translate(string sql)
         {
-            if (sql == null) return null;
             sql = sql.Replace("[dbo].", "");
             sql = Regex.Replace(sql, @"\s*SELECT CONVERT\(Int,SCOPE_IDENTITY\(\)\)", "; SELECT last_insert_rowid()");
             sql = Regex.Replace(sql, @"\bINT IDENTITY\s*\(\s*1\s*,\s*1\s*\)", "INTEGER");
