@@ -33,6 +33,7 @@ namespace melviria
                 fset.Controls["buttonX4"].Enabled = false;
                 fset.Controls["buttonX1"].Enabled = false;
                 fset.ShowDialog();
+                fset.Dispose();
                 if (query.Count() > 0)
                     get();
             }

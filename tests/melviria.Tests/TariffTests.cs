@@ -56,8 +56,10 @@ namespace melviria.Tests
         public void First_run_asks_for_the_tariffs_and_stores_them()
         {
             bool[] enabled = null;
+            setting shown = null;
             GetWithDialog(dialog =>
             {
+                shown = dialog;
                 enabled = new[] { "buttonX1", "buttonX3", "buttonX4" }.Select(name => dialog.Controls[name].Enabled).ToArray();
                 dialog.Controls["textBoxX1"].Text = "8";
                 dialog.Controls["textBoxX2"].Text = "500000";
@@ -66,6 +68,7 @@ namespace melviria.Tests
             });
 
             Assert.Equal(new[] { false, false, false }, enabled);
+            Assert.True(shown.IsDisposed);
             Assert.Equal(8, information.h_hours);
             Assert.Equal(500000, information.h_daftar);
             Assert.Equal(300000, information.h_kargar);
